@@ -7,9 +7,9 @@ namespace Ixnotix.BLL
 	
 		}
 
-		public string GetMd5(string QuerySting)
+		public string GetMd5(string password)
 		{
-			string pwd = System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(QuerySting.ToString(),"MD5");
+			string pwd = System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(password.ToString(),"MD5");
 			return pwd;
 		}
 
