@@ -9,8 +9,7 @@ namespace Ixnotix.BLL
 
 		public string GetMd5(string password)
 		{
-			string pwd = System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(password.ToString(),"MD5");
-			return pwd;
+			return System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(password,"MD5");
 		}
 
 	}
